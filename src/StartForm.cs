@@ -28,7 +28,9 @@ namespace ClipKun
         //最初にウインドウを表示させない
         void StartForm_Load(object sender, EventArgs e)
         {
-            this.Visible = false;
+            // Load runs before the form is shown, and the showing would undo a hide here, so the
+            // form is hidden once it is shown.
+            this.BeginInvoke(new MethodInvoker(this.Hide));
         }
 
         //終了メニュー
@@ -38,6 +40,9 @@ namespace ClipKun
             {
                 cbw.Dispose();
             }
+            // Mono's NotifyIcon is not added to components, so the form's Dispose misses it and
+            // its finalizer crashes the exit; it is disposed here.
+            notifyIcon1.Dispose();
             Application.Exit();
         }
 
@@ -46,11 +51,12 @@ namespace ClipKun
         {
             //●なぜかこの３行で右クリックメニューが表示できるようになった
             notifyIcon1.ContextMenuStrip = this.contextMenuStrip1;
-            // Calls NotifyIcon's non-public ShowContextMenu through reflection. This fails at run
-            // time if that member does not exist.
-            typeof(NotifyIcon).GetMethod("ShowContextMenu",
-                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(notifyIcon1, null);
+            // Calls NotifyIcon's non-public ShowContextMenu through reflection where it exists;
+            // where it doesn't (Mono), the menu opens at the pointer.
+            System.Reflection.MethodInfo 表示 = typeof(NotifyIcon).GetMethod("ShowContextMenu",
+                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            if (表示 != null) 表示.Invoke(notifyIcon1, null);
+            else contextMenuStrip1.Show(Cursor.Position);
             // The menu is attached only for the duration of that call.
             notifyIcon1.ContextMenuStrip = null;
         }
@@ -241,7 +247,9 @@ namespace ClipKun
 
             // The clipboard is written only if it still holds text, so non-text content is never
             // replaced. When it held no text, s was "" all along.
-            if (Clipboard.ContainsText()) Clipboard.SetText(s);
+            // SetDataObject rather than SetText: under Mono, SetText makes every later read of
+            // another program's text throw SerializationException.
+            if (Clipboard.ContainsText()) Clipboard.SetDataObject(s, true);
 
 
             //繰り返し実施するのチェックが外れていたら実行する
