@@ -138,6 +138,9 @@ namespace ClipKun.Tests
         /// <summary>Puts text on the clipboard from another program, as a user copies it.</summary>
         public static void 他のプログラムでコピー(string text)
         {
+            // The program's own clipboard write leaves the X queue first, as it does long before a
+            // user copies again; else it would reach the X server after xclip's and win.
+            Application.DoEvents();
             ProcessStartInfo info = new ProcessStartInfo("xclip", "-selection clipboard");
             info.UseShellExecute = false;
             info.RedirectStandardInput = true;
