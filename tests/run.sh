@@ -7,7 +7,8 @@ dotnet build tests/ClipKun.Tests -nologo -v quiet
 runner="$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 if [ -z "${DISPLAY:-}" ]; then
     Xvfb :97 -screen 0 1024x768x24 >/dev/null 2>&1 &
-    trap 'kill $!' EXIT
+    xvfb=$!
+    trap 'kill $xvfb' EXIT
     export DISPLAY=:97
     sleep 1
 fi
