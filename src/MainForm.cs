@@ -1186,6 +1186,7 @@ namespace ClipKun
 			this.パネル特殊.Name = "パネル特殊";
 			this.パネル特殊.Size = new System.Drawing.Size(521, 391);
 			this.パネル特殊.TabIndex = 2;
+			this.パネル特殊.Visible = false;
 			// 
 			// groupBox10
 			// 

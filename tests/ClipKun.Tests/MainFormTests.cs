@@ -37,6 +37,10 @@ namespace ClipKun.Tests
                 TreeNode 設定 = form.ツリービュー.Nodes[0];
                 TreeNode[] nodes = { 設定, 設定.Nodes[0], 設定.Nodes[1], 設定.Nodes[2], 設定.Nodes[3], form.ツリービュー.Nodes[1] };
                 int[] shown = { 0, 0, 1, 2, 3, 4 };
+                for (int p = 0; p < panels.Length; p++)
+                {
+                    Assert.Equal(p == 0, 部品<Panel>(form, panels[p]).Visible);
+                }
                 for (int i = 0; i < nodes.Length; i++)
                 {
                     form.ツリービュー.SelectedNode = nodes[i];
