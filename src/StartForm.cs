@@ -296,20 +296,20 @@ namespace ClipKun
             小文字に変換するMenu.Checked = Properties.Settings.Default.小文字に変換ラジオ;
             先頭を大文字に変換するMenu.Checked = Properties.Settings.Default.先頭大文字ラジオ;
 
-            ひらがなへ変換Menu.Checked = Properties.Settings.Default.ひらがなへ変換ラジオ; ;
+            ひらがなへ変換Menu.Checked = Properties.Settings.Default.ひらがなへ変換ラジオ;
             カタカナへ変換Menu.Checked = Properties.Settings.Default.カタカナへ変換ラジオ;
 
             全角へ変換Menu.Checked = Properties.Settings.Default.全角へ変換ラジオ;
-            半角へ変換Menu.Checked = Properties.Settings.Default.半角へ変換ラジオ; ;
+            半角へ変換Menu.Checked = Properties.Settings.Default.半角へ変換ラジオ;
 
             if (Properties.Settings.Default.繰り返し実施する)
                 繰り返し実施するMenu.Checked = true;
             else
                 繰り返し実施するMenu.Checked = false;
 
-            かなに変換するMenu.Checked = Properties.Settings.Default.ローマ字をかなに変換するラジオ; ;
-            漢字に変換するMenu.Checked = Properties.Settings.Default.ひらがなを漢字に変換するラジオ; ;
-            ひらがなに変換するMenu.Checked = Properties.Settings.Default.漢字をひらがなに変換するラジオ; ;
+            かなに変換するMenu.Checked = Properties.Settings.Default.ローマ字をかなに変換するラジオ;
+            漢字に変換するMenu.Checked = Properties.Settings.Default.ひらがなを漢字に変換するラジオ;
+            ひらがなに変換するMenu.Checked = Properties.Settings.Default.漢字をひらがなに変換するラジオ;
 
             bool b = false;
             for (int i = 0; i < Properties.Settings.Default.リストチェック状態.Count; i++)
