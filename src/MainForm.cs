@@ -11,7 +11,7 @@ namespace ClipKun
 	/// </summary>
 	public class MainForm : System.Windows.Forms.Form
 	{
-		private System.ComponentModel.IContainer components;
+		private System.ComponentModel.IContainer components = null;
 		private System.Windows.Forms.RadioButton 漢字をひらがなに変換するラジオ;
 		private System.Windows.Forms.GroupBox groupBox9;
 		private System.Windows.Forms.RadioButton ローマ字をかなに変換するラジオ;
